@@ -1,0 +1,20 @@
+namespace Lanvirex.Core.Entity;
+
+/// <summary>
+/// ES系统单据实体基类
+/// </summary>
+[SugarIndex("index_{table}_EB", nameof(EsBillEntityBase.EsBillNo), OrderByType.Asc)]
+public abstract class EsBillEntityBase : BillEntityBase
+{
+    /// <summary>
+    /// 外部系统单据编号
+    /// </summary>
+    [SugarColumn(ColumnDescription = "外部系统单据编号", Length = 80)]
+    public string EsBillNo { get; set; }
+
+    /// <summary>
+    /// 外部系统主键Id
+    /// </summary>
+    [SugarColumn(ColumnDescription = "外部系统主键Id", Length = 50)]
+    public string EsId { get; set; }
+}

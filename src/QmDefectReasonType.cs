@@ -1,0 +1,12 @@
+using SqlSugar;
+
+namespace Lanvirex.Core.Entity
+{
+    /// <summary>
+    /// 不良原因类型(DefectReasonType)
+    /// </summary>
+    [SugarTable(null, "不良原因类型")]
+    public class QmDefectReasonType : BdEntityBase
+    {
+    }
+}
