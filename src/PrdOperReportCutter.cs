@@ -12,7 +12,7 @@ namespace Lanvirex.Core.Entity
         /// <summary>
         /// 刀具
         /// </summary>
-        [SugarColumn(ColumnDescription = "设备Id")]
+        [SugarColumn(ColumnDescription = "刀具Id")]
         public long? CutterId { get; set; }
         [Navigate(NavigateType.OneToOne, nameof(CutterId))]
         public EngCutter? Cutter { get; set; }

@@ -1,0 +1,8 @@
+namespace Lanvirex.Core.Enum;
+
+/// <summary>
+/// 检验业务类型
+/// </summary>
+public enum QmInspectBusinessType
+{
+}

@@ -1,0 +1,8 @@
+namespace Lanvirex.Core.Enum;
+
+/// <summary>
+/// 检验结果
+/// </summary>
+public enum QmInspectResult
+{
+}
