@@ -1,5 +1,6 @@
 using System.Reflection;
 using Lanvirex.Core.Entity;
+using Lanvirex.Core.Example;
 using SqlSugar;
 using Xunit;
 
@@ -10,8 +11,7 @@ namespace Lanvirex.Core.Tests;
 /// </summary>
 public class ModelRuleTests
 {
-    private static readonly Type[] Tables = typeof(PrdMi).Assembly.GetTypes()
-        .Where(t => !t.IsAbstract && t.GetCustomAttribute<SugarTable>() != null).ToArray();
+    private static readonly Type[] Tables = CodeFirst.Tables(typeof(PrdMi).Assembly).ToArray();
 
     private static PropertyInfo[] PrimaryKeys(Type type) =>
         type.GetProperties().Where(p => p.GetCustomAttribute<SugarColumn>()?.IsPrimaryKey == true).ToArray();
