@@ -20,7 +20,9 @@ public sealed class DatabaseFixture : IDisposable
         CodeFirst.InitTables(typeof(PrdMi).Assembly, Connection("main"), Connection("log"));
     }
 
-    public string Connection(string database) => $"{CodeFirst.Server};Database=lanvirex_test_{database}_{suffix}";
+    public string Connection(string database) => $"{CodeFirst.Server};Database={Name(database)}";
+
+    private string Name(string database) => $"lanvirex_test_{database}_{suffix}";
 
     public void Dispose()
     {
@@ -28,7 +30,7 @@ public sealed class DatabaseFixture : IDisposable
         using var connection = new NpgsqlConnection(CodeFirst.Server + ";Database=postgres");
         connection.Open();
         foreach (var database in new[] { "main", "log" })
-            new NpgsqlCommand($"DROP DATABASE IF EXISTS \"{new NpgsqlConnectionStringBuilder(Connection(database)).Database}\" WITH (FORCE)", connection).ExecuteNonQuery();
+            new NpgsqlCommand($"DROP DATABASE IF EXISTS \"{Name(database)}\" WITH (FORCE)", connection).ExecuteNonQuery();
     }
 }
 
@@ -104,7 +106,7 @@ public class JobTests(DatabaseFixture fixture) : IClassFixture<DatabaseFixture>
     private static void Insert(NpgsqlConnection db, Type type, long primaryKey, (string Name, long Value)? navigateKey)
     {
         var entity = Activator.CreateInstance(type);
-        type.GetProperties().Single(p => p.GetCustomAttribute<SugarColumn>()?.IsPrimaryKey == true).SetValue(entity, primaryKey);
+        ModelRuleTests.PrimaryKeys(type).Single().SetValue(entity, primaryKey);
         if (navigateKey is { } k)
             type.GetProperty(k.Name).SetValue(entity, k.Value);
         var columns = CodeFirst.Columns(type);

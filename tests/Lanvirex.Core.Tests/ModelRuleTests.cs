@@ -13,7 +13,7 @@ public class ModelRuleTests
 {
     private static readonly Type[] Tables = CodeFirst.Tables(typeof(PrdMi).Assembly).ToArray();
 
-    private static PropertyInfo[] PrimaryKeys(Type type) =>
+    internal static PropertyInfo[] PrimaryKeys(Type type) =>
         type.GetProperties().Where(p => p.GetCustomAttribute<SugarColumn>()?.IsPrimaryKey == true).ToArray();
 
     [Fact]
