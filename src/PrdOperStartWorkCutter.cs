@@ -4,9 +4,9 @@ using SqlSugar;
 namespace Lanvirex.Core.Entity
 {
     /// <summary>
-    /// 工序汇报单刀具明细
+    /// 工序开工单刀具明细
     /// </summary>
-    [SugarTable(null, "工序汇报单刀具明细")]
+    [SugarTable(null, "工序开工单刀具明细")]
     public class PrdOperStartWorkCutter : EntryEntityBase
     {
         /// <summary>

@@ -128,7 +128,7 @@ namespace Lanvirex.Core.Entity
         [SugarColumn(ColumnDescription = "备注", Length = 256)]
         public string Memo { get; set; }
 
-        [Navigate(NavigateType.OneToMany, nameof(QmInspectEntryItemDefectProcess.EntryId))]
+        [Navigate(NavigateType.OneToMany, nameof(QmInspectEntryItemDefectProcess.Id))]
         public List<QmInspectEntryItemDefectProcess> DefectProcessEntries { get; set; }
     }
     /// <summary>

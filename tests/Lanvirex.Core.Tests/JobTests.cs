@@ -49,7 +49,7 @@ public class JobTests(DatabaseFixture fixture) : IClassFixture<DatabaseFixture>
     [InlineData(7, typeof(PrdCutterIn))]
     [InlineData(8, typeof(PrdCutterOut))]
     [InlineData(9, typeof(PrdCutterTransfer))]
-    [InlineData(10, typeof(QmInspect), typeof(QmInspectEntry))]
+    [InlineData(10, typeof(QmInspect), typeof(QmInspectEntry), typeof(QmInspectEntryItem))]
     [InlineData(11, typeof(QmInspectItem))]
     [InlineData(12, typeof(QmDefectReasonType), typeof(QmDefectReason), typeof(QmDefectProcess))]
     [InlineData(13, typeof(EsSyncPullSetting), typeof(EsSyncPushSetting))]

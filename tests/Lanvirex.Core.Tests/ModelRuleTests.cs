@@ -39,6 +39,13 @@ public class ModelRuleTests
     }
 
     [Fact]
+    public void EveryTableHasItsOwnDescription()
+    {
+        var descriptions = Tables.Select(t => t.GetCustomAttribute<SugarTable>().TableDescription);
+        Assert.Empty(descriptions.GroupBy(d => d).Where(g => g.Count() > 1).Select(g => g.Key));
+    }
+
+    [Fact]
     public void EverySugarIndexFieldIsAPropertyOfTheClass()
     {
         foreach (var table in Tables)
