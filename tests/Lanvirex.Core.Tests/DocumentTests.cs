@@ -35,9 +35,9 @@ public sealed class DatabaseFixture : IDisposable
 }
 
 /// <summary>
-/// 每个业务（SCOPE.md 的 15 项）一行：表建在正确的库中并带描述与索引，表头与两行明细按导航键存取
+/// 每项业务一行：表建在正确的库中并带描述与索引，表头与两行明细按导航键存取
 /// </summary>
-public class JobTests(DatabaseFixture fixture) : IClassFixture<DatabaseFixture>
+public class DocumentTests(DatabaseFixture fixture) : IClassFixture<DatabaseFixture>
 {
     [Theory]
     [InlineData(1, typeof(PrdMi))]
@@ -55,11 +55,11 @@ public class JobTests(DatabaseFixture fixture) : IClassFixture<DatabaseFixture>
     [InlineData(13, typeof(EsSyncPullSetting), typeof(EsSyncPushSetting))]
     [InlineData(14, typeof(EsSyncPullLog), typeof(EsSyncPushLog))]
     [InlineData(15, typeof(BdMaterial))]
-    public void JobTablesStoreAndReadTheirLines(int job, params Type[] headers)
+    public void DocumentTablesStoreAndReadTheirLines(int document, params Type[] headers)
     {
-        // 日志表（第 14 项）在日志库，其余在主库
-        using var db = Open(job == 14 ? "log" : "main");
-        using var other = Open(job == 14 ? "main" : "log");
+        // 日志表（第 14 行）在日志库，其余在主库
+        using var db = Open(document == 14 ? "log" : "main");
+        using var other = Open(document == 14 ? "main" : "log");
         for (var i = 0; i < headers.Length; i++)
         {
             var header = headers[i];
@@ -71,7 +71,7 @@ public class JobTests(DatabaseFixture fixture) : IClassFixture<DatabaseFixture>
                 Assert.EndsWith($"(\"{index.FieldName}\")", (string)Scalar(db,
                     $"SELECT indexdef FROM pg_indexes WHERE tablename = '{table}' AND indexname = '{index.IndexName.Replace("{table}", table)}'"));
 
-            var key = job * 100 + i;
+            var key = document * 100 + i;
             Insert(db, header, key, null);
             foreach (var property in header.GetProperties())
             {
@@ -83,7 +83,7 @@ public class JobTests(DatabaseFixture fixture) : IClassFixture<DatabaseFixture>
                 Assert.Equal(2L, Scalar(db, $"SELECT count(*) FROM \"{CodeFirst.TableName(line)}\" WHERE \"{navigate.Name}\" = {key}"));
             }
         }
-        if (job == 15)
+        if (document == 15)
             Assert.NotNull(Scalar(db, "SELECT 1 FROM pg_indexes WHERE indexname = 'index_BdMaterial_EN' AND indexdef LIKE '%(\"EsNumber\")'"));
     }
 
