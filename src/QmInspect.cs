@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using Admin.NET.Core;
 using SqlSugar;
+using Lanvirex.Core.Enum;
 
 namespace Lanvirex.Core.Entity
 {
@@ -18,7 +19,7 @@ namespace Lanvirex.Core.Entity
         /// 业务类型
         /// </summary>
         [SugarColumn(ColumnDescription = "业务类型")]
-        public Lanvirex.Core.Enum.QmInspectBusinessType BusinessType { get; set; }
+        public QmInspectBusinessType BusinessType { get; set; }
 
         /// <summary>
         /// 客户
@@ -145,19 +146,19 @@ namespace Lanvirex.Core.Entity
         /// 检验类型
         /// </summary>
         [SugarColumn(ColumnDescription = "检验类型")]
-        public Lanvirex.Core.Enum.QmInspectType? InspectType { get; set; }
+        public QmInspectType? InspectType { get; set; }
 
         /// <summary>
         /// 检验结果
         /// </summary>
         [SugarColumn(ColumnDescription = "检验结果")]
-        public Lanvirex.Core.Enum.QmInspectResult? InspectResult { get; set; }
+        public QmInspectResult? InspectResult { get; set; }
 
         /// <summary>
         /// 检验处理方法
         /// </summary>
         [SugarColumn(ColumnDescription = "检验处理方法")]
-        public Lanvirex.Core.Enum.QmInspectHandle? InspectHandle { get; set; }
+        public QmInspectHandle? InspectHandle { get; set; }
 
         /// <summary>
         /// 检验时间

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 using SqlSugar;
+using Lanvirex.Core.Enum;
 
 namespace Lanvirex.Core.Entity
 {
@@ -17,19 +18,19 @@ namespace Lanvirex.Core.Entity
         /// 绑定类型
         /// </summary>
         [SugarColumn(ColumnDescription = "绑定类型")]
-        public Lanvirex.Core.Enum.QmInspectBindType BindType { get; set; }
+        public QmInspectBindType BindType { get; set; }
 
         /// <summary>
         /// 检验类型
         /// </summary>
         [SugarColumn(ColumnDescription = "检验类型")]
-        public Lanvirex.Core.Enum.QmInspectType InspectType { get; set; }
+        public QmInspectType InspectType { get; set; }
 
         /// <summary>
         /// 业务类型
         /// </summary>
         [SugarColumn(ColumnDescription = "业务类型")]
-        public Lanvirex.Core.Enum.QmInspectBusinessType BusinessType { get; set; }
+        public QmInspectBusinessType BusinessType { get; set; }
 
         /// <summary>
         /// 物料分组
